@@ -10,8 +10,9 @@ dotnet build $([ "$1" = test ] && echo tests || echo src) -nologo -v q
 export LD_LIBRARY_PATH="$PWD/bin${LD_LIBRARY_PATH:+:$LD_LIBRARY_PATH}" MONO_IOMAP=all
 export DEVICE_REGISTRY="${DEVICE_REGISTRY:-$PWD/bin/registry}"
 mkdir -p "$DEVICE_REGISTRY/HKLM/SOFTWARE/Apps"
-export http_proxy=http://127.0.0.1:${DWELLER_PORT:-8080}
-python3 stubs/server.py ${DWELLER_PORT:-8080} & server=$!
+port=${DWELLER_PORT:-8080}
+export http_proxy=http://127.0.0.1:$port
+python3 stubs/server.py $port & server=$!
 trap 'kill $server' EXIT
 if [ "$1" = test ]; then
 	dotnet test tests --no-build
