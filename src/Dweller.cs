@@ -187,6 +187,8 @@ namespace Dweller
 		//downloads from web
 		private void Download(MyListItem item)
 		{
+			WebResponse response = null;
+			FileStream fileStream = null;
 			try{
 				progressBar.Value = 0;
 				progressPanel.Visible = true;
@@ -196,7 +198,7 @@ namespace Dweller
 				String strFileName = item.url.Substring(item.url.LastIndexOf("/") + 1);
 				//Server Connection Info
 				WebRequest req = HttpWebRequest.Create( item.url );
-				WebResponse response = req.GetResponse();
+				response = req.GetResponse();
 
 				//How big is the file?
 				double contentLength = response.ContentLength;
@@ -206,7 +208,7 @@ namespace Dweller
 				Stream stream = response.GetResponseStream();
 
 				//Local file spec - will be saved to root of CF!
-				FileStream fileStream = new FileStream(@"\" + strFileName, FileMode.Create, FileAccess.Write, FileShare.Read);
+				fileStream = new FileStream(@"\" + strFileName, FileMode.Create, FileAccess.Write, FileShare.Read);
 
 				//Stream read / write
 				int bytesSize;
@@ -214,7 +216,7 @@ namespace Dweller
 				while( (bytesSize = stream.Read( downloadBuffer, 0, 10240 )) > 0 )
 				{
 					tempBytes += bytesSize;
-					progressBar.Value = (int) ((tempBytes / contentLength) * 100);
+					if(contentLength > 0){progressBar.Value = (int) ((tempBytes / contentLength) * 100);}
 					fileStream.Write( downloadBuffer, 0, bytesSize );
 				}
 				//Close the connection to the server and local file
@@ -228,6 +230,8 @@ namespace Dweller
 					Process.Start(strFileName);
 				}
 			}catch{
+				if(response != null){response.Close();}
+				if(fileStream != null){fileStream.Close();}
 				progressPanel.Visible = false;
 				MessageBox.Show("Problem downloading");
 			}
@@ -399,6 +403,8 @@ namespace Dweller
 		
 		//downloads and parses web file list
 		public bool DownloadList(){
+			WebResponse response = null;
+			StreamWriter fileWriter = null;
 			try{
 				//clear items array
 				downloadedItems.Clear();
@@ -408,7 +414,7 @@ namespace Dweller
 				Application.DoEvents();
 				//Server Connection Info
 				WebRequest req = HttpWebRequest.Create( @"http://dweller.example/dwellerdata.txt" );
-				WebResponse response = req.GetResponse();
+				response = req.GetResponse();
 
 				//How big is the file?
 				double contentLength = response.ContentLength;
@@ -418,12 +424,12 @@ namespace Dweller
 				StreamReader streamReader = new StreamReader(response.GetResponseStream());
 				
 				//create file writer
-				StreamWriter fileWriter = new StreamWriter(Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetModules()[0].FullyQualifiedName) + "\\list.txt", false);
+				fileWriter = new StreamWriter(Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetModules()[0].FullyQualifiedName) + "\\list.txt", false);
 				
 				String s;
 				while((s = streamReader.ReadLine()) != null){
 					tempBytes += s.Length + 1;
-					progressBar.Value = (int) ((tempBytes / contentLength) * 100);
+					if(contentLength > 0){progressBar.Value = (int) ((tempBytes / contentLength) * 100);}
 					string[] pieces = s.Split('\t');
 					if(pieces[0] != "Name"){
 						MyListItem item = new MyListItem(pieces[0], pieces[2], pieces[3], pieces[4], this.installedapps.Contains(pieces[1])?InstalledIcons.Installed : InstalledIcons.Notinstalled, 0);
@@ -436,6 +442,9 @@ namespace Dweller
 				response.Close();
 				progressPanel.Visible = false;
 			}catch{
+				if(fileWriter != null){fileWriter.Close();}
+				if(response != null){response.Close();}
+				downloadedItems.Clear();
 				progressPanel.Visible = false;
 				MessageBox.Show("Can't contact Snuggle server! Check you can browse the web in explorer.\n\nLoading cached list...");
 				return LoadFromCache();
