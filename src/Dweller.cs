@@ -510,6 +510,7 @@ namespace Dweller
 			foreach(string s in subkeys){
 				one = AppsKey.OpenSubKey(s);
 				object t = one.GetValue("Instl");
+				one.Close();
 				if(t != null && int.Parse(""+t) == 1){
 					names.Add(s);
 				}
