@@ -345,7 +345,7 @@ namespace Dweller
 		{
 			int i = listView1.SelectedIndices[0];
 			if(favsContext.Text == "Add to favs"){
-				favAppNames.Add(((MyListItem)listView1.Items[i]).Name);
+				if(!favAppNames.Contains(((MyListItem)listView1.Items[i]).Name)){favAppNames.Add(((MyListItem)listView1.Items[i]).Name);}
 			}else{
 				favAppNames.Remove(((MyListItem)listView1.Items[i]).Name);
 				RefreshListView();
