@@ -58,7 +58,7 @@ namespace Dweller
 		public static extern IntPtr GetCapture();
 		[System.Runtime.InteropServices.DllImport("coredll.dll")]  
 		private static extern int SendMessage(IntPtr hWnd, uint Msg, int wParam, int lParam) ;
-		[System.Runtime.InteropServices.DllImport("core.dll", CharSet = System.Runtime.InteropServices.CharSet.Auto)]
+		[System.Runtime.InteropServices.DllImport("coredll.dll", CharSet = System.Runtime.InteropServices.CharSet.Auto)]
 	internal extern static IntPtr SendMessage(IntPtr hWnd, int msg, IntPtr wParam, IntPtr lParam);
 		private const int LVS_EX_GRADIENT = 0x20000000;
 		private const int LVM_SETEXTENDEDLISTVIEWSTYLE = 0x1000 + 54;
